@@ -537,6 +537,8 @@ namespace BRITETO.Printer.FunctionSimple
             // P_GDS wraps the printer created above, so it has to be rebuilt whenever printer is
             // replaced.
             P_GDS = new PrinterGDS(printer);
+            CapESC();
+            SetCurrentPort();
         }
 
 
@@ -646,6 +648,7 @@ namespace BRITETO.Printer.FunctionSimple
         private void helpDocumentationToolStripMenuItem_Click(object sender, EventArgs e)
         {
             string culture = Thread.CurrentThread.CurrentUICulture.Name.ToString();
+            MessageBox.Show(this, MyResources.helpDocument);
         }
 
         private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
@@ -952,7 +955,7 @@ namespace BRITETO.Printer.FunctionSimple
             {
                 return MyResources.ReciveDataError;
             }
-            if (GlobalConst.EltevioLabelPrinter.Contains(strPrinterName))
+            if (GlobalConst.DeliLabelPrinter.Contains(strPrinterName))
             {
                 byte[] sd = Encoding.Default.GetBytes(ser);
                 // Both two-digit fields are offset by 40. A serial starting "6543" gives year "20"
@@ -972,7 +975,7 @@ namespace BRITETO.Printer.FunctionSimple
             }
 
             DateTime dtNow;
-            if (GlobalConst.EltevioLabelPrinter.Contains(strPrinterName))
+            if (GlobalConst.DeliLabelPrinter.Contains(strPrinterName))
             {
                 dtNow = DateTime.Parse(Year + "-" + Month + "-" + "01");
             }
@@ -1105,7 +1108,7 @@ namespace BRITETO.Printer.FunctionSimple
                 else
                     btnPrintText.Visible = false;
 
-                if (GlobalConst.HLP_NIsbtnCLSLearnFlag.Contains(strPrinterName))
+                if (!GlobalConst.HLP_NIsbtnCLSLearnFlag.Contains(strPrinterName))
                 {
                     if (Program.ProgramType == "-Factory" || Program.ProgramType == "-Dealer")
                     {
