@@ -67,6 +67,7 @@ namespace BRITETO.Printer.Settings
             // 
             // btnWrite
             // 
+            this.btnWrite.Enabled = false;
             this.btnWrite.Location = new System.Drawing.Point(190, 80);
             this.btnWrite.Size = new System.Drawing.Size(90, 28);
             this.btnWrite.Text = "Write";
