@@ -50,12 +50,16 @@ class Printer:
 
 
 def show(data):
-    text = data.decode('latin-1')
-    if all(c.isprintable() or c in '\r\n' for c in text):
-        line = text.replace('\r', '\\r').replace('\n', '\\n')
-    else:
-        line = data.hex(' ')
-    print('received:', line, flush=True)
+    """Prints each command of a received chunk on a line of its own."""
+    for command in re.split(rb'(?<=\r\n)|(?<=\n\r)', data):
+        if not command:
+            continue
+        text = command.decode('latin-1')
+        if all(' ' <= c < '\x7f' or c in '\r\n' for c in text):
+            line = text.replace('\r', '\\r').replace('\n', '\\n')
+        else:
+            line = command.hex(' ')
+        print('received:', line, flush=True)
 
 
 def main():
