@@ -72,11 +72,19 @@ namespace BRITETOPrinter.Tests
         [Fact]
         public void Start_TitleEndsWithVersion_AndFactoryShowsFactoryButtons()
         {
-            Open("R42", "-Factory");
+            Type program = typeof(FormFunctionTest).Assembly.GetType("BRITETO.Printer.FunctionSimple.Program");
+            string title = null;
+            bool factoryButtons = false;
 
-            Assert.EndsWith(typeof(FormFunctionTest).Assembly.GetName().Version.ToString(), form.Text);
-            Assert.True(UI.Get<Button>(form, "btnIDSN").Visible);
-            Assert.True(UI.Get<Button>(form, "btnCLSLearnFlag").Visible);
+            Assert.Equal(new[] { "FormFunctionTest" }, UI.Modal(
+                () => program.GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { new[] { "-Factory" } }),
+                handle: main =>
+                {
+                    title = main.Text;
+                    factoryButtons = UI.Get<Button>(main, "btnIDSN").Visible && UI.Get<Button>(main, "btnCLSLearnFlag").Visible;
+                }));
+            Assert.EndsWith(typeof(FormFunctionTest).Assembly.GetName().Version.ToString(), title);
+            Assert.True(factoryButtons);
         }
 
         [Fact]
@@ -96,10 +104,33 @@ namespace BRITETOPrinter.Tests
                 Assert.False(UI.Get<Button>(form, hidden).Visible, hidden);
 
             // A model in HLP_NIsbtnStartLearn loses that button, and the rest move up.
-            UI.Get<ucPrinterListWithConfigure>(form, "ucPrinterListWithConfigure1").lstPrinter.SelectedIndex =
-                UI.Get<ucPrinterListWithConfigure>(form, "ucPrinterListWithConfigure1").lstPrinter.FindStringExact("HD58");
+            ComboBox models = UI.Get<ucPrinterListWithConfigure>(form, "ucPrinterListWithConfigure1").lstPrinter;
+            models.SelectedIndex = models.FindStringExact("HD58");
             Assert.False(UI.Get<Button>(form, "btnStartLearn").Visible);
             Assert.Equal(18, UI.Get<Button>(form, "btnPrintText").Left);
+        }
+
+        [Fact]
+        public void ThePrinterIsBuiltOnce_UntilTheModelOrPortChanges()
+        {
+            Answer();
+            Open("R42");
+            Func<string, string, int> count = (text, word) => text.Split(new[] { word }, StringSplitOptions.None).Length - 1;
+            // The protocol queries asked once the given number of pages were sent.
+            Func<int, int> asked = pages =>
+            {
+                for (int i = 0; i < 200 && count(fake.Text, "SELFTEST") < pages; i++)
+                    Thread.Sleep(10);
+                return count(fake.Text, "ZZZGETPROTOCOL");
+            };
+
+            UI.Modal(() => UI.Click(form, "btnPrintConfigInfo"));
+            UI.Modal(() => UI.Click(form, "btnPrintConfigInfo"));
+            Assert.Equal(1, asked(2));
+
+            UI.Get<ucPrinterListWithConfigure>(form, "ucPrinterListWithConfigure1").txtPortName.Text = fake.PortName + " ";
+            UI.Modal(() => UI.Click(form, "btnPrintConfigInfo"));
+            Assert.Equal(2, asked(3));
         }
 
         [Theory]
