@@ -50,7 +50,7 @@ namespace BRITETOPrinter.Tests
 
                 UI.Get<TextBox>(form, "txtSN").Text = "SN2";
                 Assert.Equal(new[] { MyResources.sendCodeSuccess }, UI.Modal(() => UI.Click(form, "btnWrite")));
-                Assert.EndsWith("ZZZSETIDID1\n\rZZZSETSNSN2\n\r", fake.WaitFor("SN2"));
+                Assert.EndsWith("ZZZSETIDID1\n\rZZZSETSNSN2\n\r", fake.WaitFor("SN2\n\r"));
             }
         }
 
@@ -84,8 +84,8 @@ namespace BRITETOPrinter.Tests
                 UI.Get<TextBox>(form, "txtText").Text = "打印";
 
                 Assert.Equal(new[] { MyResources.sendCodeSuccess }, UI.Modal(() => UI.Click(form, "btnPrint")));
-                byte[] sent = fake.Bytes;
-                Assert.Equal(expected, (model == "KM-1100" ? Encoding.UTF8 : Encoding.GetEncoding("GB2312")).GetString(sent));
+                Encoding encoding = model == "KM-1100" ? Encoding.UTF8 : Encoding.GetEncoding("GB2312");
+                Assert.Equal(expected, encoding.GetString(fake.WaitForBytes(encoding.GetByteCount(expected))));
             }
         }
 
@@ -122,9 +122,7 @@ namespace BRITETOPrinter.Tests
                 UI.Get<TextBox>(form, "txtFile").Text = file;
 
                 Assert.Equal(new[] { MyResources.sendCodeSuccess }, UI.Modal(() => UI.Click(form, "btnDownload")));
-                for (int i = 0; i < 200 && fake.Bytes.Length < data.Length; i++)
-                    System.Threading.Thread.Sleep(10);
-                Assert.Equal(data, fake.Bytes);
+                Assert.Equal(data, fake.WaitForBytes(data.Length));
             }
         }
     }
