@@ -564,10 +564,9 @@ namespace BRITETO.Printer.FunctionSimple
         {
             //start为null时是DL的类，特有端口接收情况
             byte[] endReceive = new byte[16];
-            int endLen = currentPort.ReadData(endReceive, 0, 16, true);
             if (data == null || data.Length == 0) //AB环的端口调度关系打印机发过来的数据是null
             {
-                currentPort.ReadData(endReceive, 0, 16, true);
+                int endLen = currentPort.ReadData(endReceive, 0, 16, true);
                 data = new byte[endLen];
                 for (int i = 0; i < endLen; i++)
                 {
@@ -808,7 +807,9 @@ namespace BRITETO.Printer.FunctionSimple
                         if (cw != null) //没有这个键将会引发System.NullReferenceException异常
                         {
                             lblDriverVer.Text = cw.GetValue("Version").ToString();
+                            cw.Close();
                         }
+                        softwareKey.Close();
                     }
                     #endregion
                     if (portChanged)
@@ -1157,7 +1158,7 @@ namespace BRITETO.Printer.FunctionSimple
             RegistryKey key2 = localKey.OpenSubKey(@"Software\Microsoft\Windows\CurrentVersion\Run");
             if (key2 != null)
             {
-                string path = key2.GetValue("HPRTYDYZSServer").ToString();
+                string path = Convert.ToString(key2.GetValue("HPRTYDYZSServer"));
                 if (File.Exists(path))
                 {
                     // The Run entry holds the full executable path. Only its folder is passed, as
